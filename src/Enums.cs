@@ -3,6 +3,7 @@ namespace WixToolset.Harvesters.Serialize
     using System;
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
+    using CompressionLevelType = MediaTemplate.CompressionLevelType;
     
     
     /// <summary>

@@ -1,7 +1,5 @@
 namespace WixToolset.Harvesters.Serialize
 {
-    using WixToolset.Extensibility;
-    using WixToolset.Extensibility.Data;
     using System;
     using System.Collections;
     using System.Collections.Generic;
