@@ -312,6 +312,7 @@ namespace WixToolset.Harvesters.Serialize
                     }
                     else
                     {
+                        parsedValue = BundleCacheType.IllegalValue;
                         return false;
                     }
                 }
