@@ -276,7 +276,7 @@ namespace WixToolset.Harvesters.Serialize
         public static BundleCacheType ParseBundleCacheType(string value)
         {
             BundleCacheType parsedValue;
-            TryBundleCacheType(value, out parsedValue);
+            TryParseBundleCacheType(value, out parsedValue);
             return parsedValue;
         }
         
@@ -286,7 +286,7 @@ namespace WixToolset.Harvesters.Serialize
         /// <param name="value">String value for this node.</param>
         /// <param name="parsedValue">Parsed node.</param>
         /// <returns>true if value could be successfully parsed; false otherwise.</returns>
-        public static bool TryBundleCacheType(string value, out BundleCacheType parsedValue)
+        public static bool TryParseBundleCacheType(string value, out BundleCacheType parsedValue)
         {
             parsedValue = BundleCacheType.NotSet;
             if (string.IsNullOrEmpty(value))

@@ -23,7 +23,7 @@ namespace Serialize.Tests
             BundleCacheType parsed;
 
             Assert.Equal(BundleCacheType.keep, Enums.ParseBundleCacheType("keep"));
-            Assert.False(Enums.TryBundleCacheType("always", out parsed));
+            Assert.False(Enums.TryParseBundleCacheType("always", out parsed));
             Assert.Equal(BundleCacheType.IllegalValue, parsed);
         }
 
