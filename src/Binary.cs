@@ -22,9 +22,9 @@ namespace WixToolset.Harvesters.Serialize
 
         public Binary()
         {
-            ElementCollection temp = new ElementCollection(ElementCollection.CollectionType.Choice);
-            temp.AddItem(new ElementCollection.ChoiceItem(typeof(ISchemaElement)));
-            this.children = temp;
+            ElementCollection choice = new ElementCollection(ElementCollection.CollectionType.Choice);
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(ISchemaElement)));
+            this.children = choice;
         }
         
         public virtual System.Collections.IEnumerable Children

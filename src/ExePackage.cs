@@ -109,14 +109,14 @@ namespace WixToolset.Harvesters.Serialize
         
         public ExePackage()
         {
-            ElementCollection tmp = new ElementCollection(ElementCollection.CollectionType.Choice);
-            tmp.AddItem(new ElementCollection.ChoiceItem(typeof(Payload)));
-            tmp.AddItem(new ElementCollection.ChoiceItem(typeof(PayloadGroupRef)));
-            tmp.AddItem(new ElementCollection.ChoiceItem(typeof(ExePackagePayload)));
-            tmp.AddItem(new ElementCollection.ChoiceItem(typeof(ExitCode)));
-            tmp.AddItem(new ElementCollection.ChoiceItem(typeof(CommandLine)));
-            tmp.AddItem(new ElementCollection.ChoiceItem(typeof(ISchemaElement)));
-            this.children = tmp;
+            ElementCollection choice = new ElementCollection(ElementCollection.CollectionType.Choice);
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(Payload)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(PayloadGroupRef)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(ExePackagePayload)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(ExitCode)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(CommandLine)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(ISchemaElement)));
+            this.children = choice;
         }
         
         public virtual IEnumerable Children

@@ -66,13 +66,13 @@ namespace WixToolset.Harvesters.Serialize
             children.AddItem(new ElementCollection.ChoiceItem(typeof(Upgrade)));
             children.AddItem(new ElementCollection.ChoiceItem(typeof(Variable)));
             children.AddItem(new ElementCollection.ChoiceItem(typeof(WixVariable)));
-            ElementCollection child = new ElementCollection(ElementCollection.CollectionType.Sequence);
-            child.AddItem(new ElementCollection.SequenceItem(typeof(InstallExecuteSequence)));
-            child.AddItem(new ElementCollection.SequenceItem(typeof(InstallUISequence)));
-            child.AddItem(new ElementCollection.SequenceItem(typeof(AdminExecuteSequence)));
-            child.AddItem(new ElementCollection.SequenceItem(typeof(AdminUISequence)));
-            child.AddItem(new ElementCollection.SequenceItem(typeof(AdvertiseExecuteSequence)));
-            children.AddCollection(child);
+            ElementCollection sequences = new ElementCollection(ElementCollection.CollectionType.Sequence);
+            sequences.AddItem(new ElementCollection.SequenceItem(typeof(InstallExecuteSequence)));
+            sequences.AddItem(new ElementCollection.SequenceItem(typeof(InstallUISequence)));
+            sequences.AddItem(new ElementCollection.SequenceItem(typeof(AdminExecuteSequence)));
+            sequences.AddItem(new ElementCollection.SequenceItem(typeof(AdminUISequence)));
+            sequences.AddItem(new ElementCollection.SequenceItem(typeof(AdvertiseExecuteSequence)));
+            children.AddCollection(sequences);
             children.AddItem(new ElementCollection.ChoiceItem(typeof(ISchemaElement)));
             this.children = children;
         }

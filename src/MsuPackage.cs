@@ -549,11 +549,11 @@ namespace WixToolset.Harvesters.Serialize
             {
                 writer.WriteAttributeString("KB", this.kBField);
             }
-            System.Collections.IEnumerator tempEnumerator = this.children.GetEnumerator();
-            while (tempEnumerator.MoveNext())
+            System.Collections.IEnumerator enumerator = this.children.GetEnumerator();
+            while (enumerator.MoveNext())
             {
-                ISchemaElement tempChild = ((ISchemaElement)(tempEnumerator.Current));
-                tempChild.OutputXml(writer);
+                ISchemaElement child = ((ISchemaElement)(enumerator.Current));
+                child.OutputXml(writer);
             }
             writer.WriteEndElement();
         }

@@ -85,20 +85,20 @@ namespace WixToolset.Harvesters.Serialize
         private ISchemaElement parentElement;
         
         public Patch() {
-            ElementCollection childrenTemp = new ElementCollection(ElementCollection.CollectionType.Sequence);
-            ElementCollection childrenTemp1 = new ElementCollection(ElementCollection.CollectionType.Choice);
-            childrenTemp1.AddItem(new ElementCollection.ChoiceItem(typeof(PatchInformation)));
-            childrenTemp1.AddItem(new ElementCollection.ChoiceItem(typeof(Media)));
-            childrenTemp1.AddItem(new ElementCollection.ChoiceItem(typeof(OptimizeCustomActions)));
-            childrenTemp1.AddItem(new ElementCollection.ChoiceItem(typeof(PatchFamily)));
-            childrenTemp1.AddItem(new ElementCollection.ChoiceItem(typeof(PatchFamilyRef)));
-            childrenTemp1.AddItem(new ElementCollection.ChoiceItem(typeof(PatchFamilyGroup)));
-            childrenTemp1.AddItem(new ElementCollection.ChoiceItem(typeof(PatchFamilyGroupRef)));
-            childrenTemp1.AddItem(new ElementCollection.ChoiceItem(typeof(PatchProperty)));
-            childrenTemp1.AddItem(new ElementCollection.ChoiceItem(typeof(TargetProductCodes)));
-            childrenTemp1.AddItem(new ElementCollection.ChoiceItem(typeof(ISchemaElement)));
-            childrenTemp.AddCollection(childrenTemp1);
-            this.children = childrenTemp;
+            ElementCollection sequence = new ElementCollection(ElementCollection.CollectionType.Sequence);
+            ElementCollection choice = new ElementCollection(ElementCollection.CollectionType.Choice);
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(PatchInformation)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(Media)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(OptimizeCustomActions)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(PatchFamily)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(PatchFamilyRef)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(PatchFamilyGroup)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(PatchFamilyGroupRef)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(PatchProperty)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(TargetProductCodes)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(ISchemaElement)));
+            sequence.AddCollection(choice);
+            this.children = sequence;
         }
         
         /// <summary>

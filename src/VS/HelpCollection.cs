@@ -29,11 +29,11 @@ namespace WixToolset.Harvesters.Serialize.VS
         
         public HelpCollection()
         {
-            ElementCollection typechildren = new ElementCollection(ElementCollection.CollectionType.Choice);
-            typechildren.AddItem(new ElementCollection.ChoiceItem(typeof(HelpFileRef)));
-            typechildren.AddItem(new ElementCollection.ChoiceItem(typeof(HelpFilterRef)));
-            typechildren.AddItem(new ElementCollection.ChoiceItem(typeof(PlugCollectionInto)));
-            this.children = typechildren;
+            ElementCollection childCollection = new ElementCollection(ElementCollection.CollectionType.Choice);
+            childCollection.AddItem(new ElementCollection.ChoiceItem(typeof(HelpFileRef)));
+            childCollection.AddItem(new ElementCollection.ChoiceItem(typeof(HelpFilterRef)));
+            childCollection.AddItem(new ElementCollection.ChoiceItem(typeof(PlugCollectionInto)));
+            this.children = childCollection;
         }
         
         public virtual System.Collections.IEnumerable Children
@@ -192,10 +192,10 @@ namespace WixToolset.Harvesters.Serialize.VS
                     writer.WriteAttributeString("SuppressCustomActions", "yes");
                 }
             }
-            System.Collections.IEnumerator enum0 = this.children.GetEnumerator();
-            while (enum0.MoveNext())
+            System.Collections.IEnumerator enumerator = this.children.GetEnumerator();
+            while (enumerator.MoveNext())
             {
-                ((ISchemaElement)(enum0.Current)).OutputXml(writer);
+                ((ISchemaElement)(enumerator.Current)).OutputXml(writer);
             }
             writer.WriteEndElement();
         }
